@@ -14,8 +14,7 @@ public class ServiceHelperTests
         File.WriteAllText(path, "<urls><url>http://a.test/</url></urls>");
         Assert.True(serviceHelper.SetService("http://b.test/"));
         Assert.True(serviceHelper.SetService("http://b.test/"));
-        Assert.Equal(3, File.ReadAllText(path).Split(new[] { "<url>" }, StringSplitOptions.None).Length - 1);
-        Assert.Contains("<url>http://b.test/</url>", File.ReadAllText(path));
+        Assert.Equal(new[] { "http://a.test/", "http://b.test/", "http://b.test/" }, serviceHelper.GetServiceList().Select(s => s.Path));
     }
 
     [Fact]
