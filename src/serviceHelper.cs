@@ -22,10 +22,10 @@ namespace OpposeFishing
             // below.
             doc.Load(path);
             XmlNode root = doc.SelectSingleNode("urls");
-            XmlElement ann = doc.CreateElement("url");
-            ann.InnerText =url;
+            XmlElement urlElement = doc.CreateElement("url");
+            urlElement.InnerText =url;
             // Duplicates are not checked, so adding the same address twice stores it twice.
-            root.AppendChild(ann);
+            root.AppendChild(urlElement);
             try
             {
                 doc.Save(path);               
